@@ -20,9 +20,7 @@ namespace PrinoVo.Modules.SmsServer.Utility
             object o = ser.Deserialize(new JsonTextReader(sr), typeof(T));
             // Casting with as turns a result that is not a T into null instead of an exception, so
             // callers must check for null.
-            T t = o as T;
-
-            return t;
+            return o as T;
         }
 
         /// <summary>
@@ -32,8 +30,7 @@ namespace PrinoVo.Modules.SmsServer.Utility
         {
             // Uses default settings, so enums come out as numbers and null members are still
             // written.
-            string json = JsonConvert.SerializeObject(o);
-            return json;
+            return JsonConvert.SerializeObject(o);
         }
     }
 }
